@@ -1,0 +1,18 @@
+using System;
+
+namespace melteno.sdk
+{
+    /// <summary>
+    /// The WebsiteCollectionPage operation group of W4uapi. This version holds no operations for it.
+    /// </summary>
+    public class WebsiteCollectionPage : Microsoft.Rest.IServiceOperations<W4uapi>, IWebsiteCollectionPage
+    {
+        /// <summary>
+        /// Rejecting null here means no method below needs to check Client.
+        /// </summary>
+        public WebsiteCollectionPage(W4uapi client) =>
+            Client = client ?? throw new ArgumentNullException(nameof(client));
+
+        public W4uapi Client { get; private set; }
+    }
+}
