@@ -24,8 +24,11 @@ JsonArray Templates(string websiteId)
     return templates;
 }
 
-JsonNode? Find(JsonArray templates, string templateId) =>
-    templates.FirstOrDefault(t => t is JsonObject o && o["Id"]?.ToString() == templateId);
+// Looks only at what is stored, so a GET or DELETE never creates a configuration.
+JsonNode? Find(string websiteId, string templateId) =>
+    configs.TryGetValue(websiteId, out var config) && config["Templates"] is JsonArray templates
+        ? templates.FirstOrDefault(t => t is JsonObject o && o["Id"]?.ToString() == templateId)
+        : null;
 
 app.MapGet(Path, (string websiteId) =>
 {
@@ -59,17 +62,16 @@ app.MapPost(Path + "/template", async (string websiteId, HttpRequest request) =>
 app.MapGet(Path + "/{templateId}", (string websiteId, string templateId) =>
 {
     lock (configs)
-        return Find(Templates(websiteId), templateId) is { } template ? Json(template) : Results.NotFound();
+        return Find(websiteId, templateId) is { } template ? Json(template) : Results.NotFound();
 });
 
 app.MapDelete(Path + "/{templateId}", (string websiteId, string templateId) =>
 {
     lock (configs)
     {
-        var templates = Templates(websiteId);
-        if (Find(templates, templateId) is not { } template)
+        if (Find(websiteId, templateId) is not { } template)
             return Results.NotFound();
-        templates.Remove(template);
+        template.Parent!.AsArray().Remove(template);
         return Json(template);
     }
 });
