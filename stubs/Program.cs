@@ -13,7 +13,7 @@ var configs = new Dictionary<string, JsonObject>();
 const string Path = "api/v1/websites/id/{websiteId}/page-configuration";
 
 // Every reply is the stored JSON text, so nothing is renamed or dropped on the way back.
-IResult Json(JsonNode? node) => Results.Content(node?.ToJsonString() ?? "null", "application/json");
+IResult Json(JsonNode node) => Results.Content(node.ToJsonString(), "application/json");
 
 JsonArray Templates(string websiteId)
 {
