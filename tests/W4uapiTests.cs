@@ -1,3 +1,4 @@
+using System;
 using System.Net;
 using melteno.sdk.Models;
 using Microsoft.Rest;
@@ -139,21 +140,26 @@ namespace melteno.sdk.Tests
         public void ModelsKeepTheirClassesThroughTheClientSettings()
         {
             var client = new RecordingHandler().Client();
-            var page = new PageDto(1, pageData: new List<PageDataDto>
+            var page = new PageDto(1, createdOn: new DateTime(2024, 5, 1, 8, 0, 0, DateTimeKind.Utc), pageData: new List<PageDataDto>
             {
                 new PageDataDto("d1", fields: new List<FieldDto>
                 {
                     new NumberFieldDto("n", value: 3),
                     new MediaFieldDto("m", value: new List<string> { "a.png" }),
                     new GenericFieldDtoT("g", value: "any"),
+                    new GenericFieldDtoT("t", value: "2024-05-01T10:00:00+02:00"),
                 }),
             });
             var json = SafeJsonConvert.SerializeObject(page, client.SerializationSettings);
             Assert.Contains("\"GenericFieldDto_T_\"", json);
-            var fields = SafeJsonConvert.DeserializeObject<PageDto>(json, client.DeserializationSettings).PageData[0].Fields;
+            var readPage = SafeJsonConvert.DeserializeObject<PageDto>(json.Replace("08:00:00Z", "10:00:00+02:00"), client.DeserializationSettings);
+            Assert.Equal(page.CreatedOn, readPage.CreatedOn);
+            Assert.Equal(DateTimeKind.Utc, readPage.CreatedOn.Value.Kind);
+            var fields = readPage.PageData[0].Fields;
             Assert.IsType<NumberFieldDto>(fields[0]);
             Assert.Equal("a.png", Assert.IsType<MediaFieldDto>(fields[1]).Value[0]);
             Assert.Equal("any", Assert.IsType<GenericFieldDtoT>(fields[2]).Value);
+            Assert.Equal("2024-05-01T10:00:00+02:00", Assert.IsType<GenericFieldDtoT>(fields[3]).Value);
 
             var results = new List<SearchResultDto> { new PageSearchResultDto("p", slug: "/p"), new RecordSearchResultDto("r", recordType: "news") };
             var read = SafeJsonConvert.DeserializeObject<List<SearchResultDto>>(

@@ -218,11 +218,13 @@ namespace melteno.sdk
                     }
             };
             // These mirror the request settings except for indentation, which has no effect on
-            // reading. Incoming dates are converted to UTC, and ISO 8601 durations are read back
-            // into TimeSpan.
+            // reading, and date parsing. Incoming dates are converted to UTC, and ISO 8601
+            // durations are read back into TimeSpan. A string is read as a date only for a
+            // DateTime property, so a date-like string in an object-typed value keeps its text.
             DeserializationSettings = new JsonSerializerSettings
             {
                 DateFormatHandling = Newtonsoft.Json.DateFormatHandling.IsoDateFormat,
+                DateParseHandling = Newtonsoft.Json.DateParseHandling.None,
                 DateTimeZoneHandling = Newtonsoft.Json.DateTimeZoneHandling.Utc,
                 NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore,
                 ReferenceLoopHandling = Newtonsoft.Json.ReferenceLoopHandling.Serialize,
