@@ -1,4 +1,3 @@
-using System;
 using System.Net;
 using melteno.sdk.Models;
 using Microsoft.Rest;
