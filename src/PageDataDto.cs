@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using Microsoft.Rest;
 using Newtonsoft.Json;
-using Systems = System;
 
 namespace melteno.sdk.Models
 {

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using Microsoft.Rest;
 using Newtonsoft.Json;
-using Systems = System;
 
 namespace melteno.sdk.Models
 {

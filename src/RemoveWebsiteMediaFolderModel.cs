@@ -1,6 +1,5 @@
 using Microsoft.Rest;
 using Newtonsoft.Json;
-using Systems = System;
 
 namespace melteno.sdk.Models
 {
