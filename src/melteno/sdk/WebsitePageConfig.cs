@@ -36,9 +36,9 @@ namespace melteno.sdk
 
             // Read once so that Enter, SendRequest, ReceiveResponse and Exit or Error are either
             // all emitted or none, even if tracing is switched mid-call.
-            bool flag = ServiceClientTracing.IsEnabled;
+            bool shouldTrace = ServiceClientTracing.IsEnabled;
             string invocationId = null;
-            if (flag)
+            if (shouldTrace)
             {
                 invocationId = ServiceClientTracing.NextInvocationId.ToString();
                 Dictionary<string, object> tracingParameters = new Dictionary<string, object>();
@@ -78,14 +78,14 @@ namespace melteno.sdk
 
             // Stays null because GET sends no body; only the exception wrapper uses it.
             string requestContent = null;
-            if (flag)
+            if (shouldTrace)
                 ServiceClientTracing.SendRequest(invocationId, httpRequest);
 
             cancellationToken.ThrowIfCancellationRequested();
             System.Net.Http.HttpResponseMessage httpResponse =
                 await Client.HttpClient.SendAsync(httpRequest, cancellationToken).ConfigureAwait(false);
 
-            if (flag)
+            if (shouldTrace)
                 ServiceClientTracing.ReceiveResponse(invocationId, httpResponse);
 
             System.Net.HttpStatusCode statusCode = httpResponse.StatusCode;
@@ -107,7 +107,7 @@ namespace melteno.sdk
                     : string.Empty;
                 ex.Request = new HttpRequestMessageWrapper(httpRequest, requestContent);
                 ex.Response = new HttpResponseMessageWrapper(httpResponse, responseContent);
-                if (flag)
+                if (shouldTrace)
                     ServiceClientTracing.Error(invocationId, (Exception)ex);
 
                 // Both messages are disposed before throwing because the caller never receives
@@ -141,7 +141,7 @@ namespace melteno.sdk
                 }
             }
 
-            if (flag)
+            if (shouldTrace)
                 ServiceClientTracing.Exit(invocationId, (object)result);
             return result;
         }
@@ -160,9 +160,9 @@ namespace melteno.sdk
             if (pageConfig == null)
                 throw new ValidationException(ValidationRules.CannotBeNull, nameof(pageConfig));
 
-            bool flag = ServiceClientTracing.IsEnabled;
+            bool shouldTrace = ServiceClientTracing.IsEnabled;
             string invocationId = null;
-            if (flag)
+            if (shouldTrace)
             {
                 invocationId = ServiceClientTracing.NextInvocationId.ToString();
                 Dictionary<string, object> tracingParameters = new Dictionary<string, object>();
@@ -203,14 +203,14 @@ namespace melteno.sdk
                     System.Net.Http.Headers.MediaTypeHeaderValue.Parse("application/json; charset=utf-8");
             }
 
-            if (flag)
+            if (shouldTrace)
                 ServiceClientTracing.SendRequest(invocationId, httpRequest);
 
             cancellationToken.ThrowIfCancellationRequested();
             System.Net.Http.HttpResponseMessage httpResponse =
                 await Client.HttpClient.SendAsync(httpRequest, cancellationToken).ConfigureAwait(false);
 
-            if (flag)
+            if (shouldTrace)
                 ServiceClientTracing.ReceiveResponse(invocationId, httpResponse);
 
             System.Net.HttpStatusCode statusCode = httpResponse.StatusCode;
@@ -226,7 +226,7 @@ namespace melteno.sdk
                     : string.Empty;
                 ex.Request = new HttpRequestMessageWrapper(httpRequest, requestContent);
                 ex.Response = new HttpResponseMessageWrapper(httpResponse, responseContent);
-                if (flag)
+                if (shouldTrace)
                     ServiceClientTracing.Error(invocationId, (Exception)ex);
 
                 httpRequest.Dispose();
@@ -258,7 +258,7 @@ namespace melteno.sdk
                 }
             }
 
-            if (flag)
+            if (shouldTrace)
                 ServiceClientTracing.Exit(invocationId, (object)result);
             return result;
         }

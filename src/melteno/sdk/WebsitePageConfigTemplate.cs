@@ -38,9 +38,9 @@ namespace melteno.sdk
                 throw new ValidationException(ValidationRules.CannotBeNull, nameof(templateId));
 
             // Captured once so the trace events of one call stay paired.
-            bool flag = ServiceClientTracing.IsEnabled;
+            bool shouldTrace = ServiceClientTracing.IsEnabled;
             string invocationId = null;
-            if (flag)
+            if (shouldTrace)
             {
                 invocationId = ServiceClientTracing.NextInvocationId.ToString();
                 Dictionary<string, object> tracingParameters = new Dictionary<string, object>();
@@ -78,14 +78,14 @@ namespace melteno.sdk
             }
 
             string requestContent = null;
-            if (flag)
+            if (shouldTrace)
                 ServiceClientTracing.SendRequest(invocationId, httpRequest);
 
             cancellationToken.ThrowIfCancellationRequested();
             System.Net.Http.HttpResponseMessage httpResponse =
                 await Client.HttpClient.SendAsync(httpRequest, cancellationToken).ConfigureAwait(false);
 
-            if (flag)
+            if (shouldTrace)
                 ServiceClientTracing.ReceiveResponse(invocationId, httpResponse);
 
             System.Net.HttpStatusCode statusCode = httpResponse.StatusCode;
@@ -105,7 +105,7 @@ namespace melteno.sdk
                     : string.Empty;
                 ex.Request = new HttpRequestMessageWrapper(httpRequest, requestContent);
                 ex.Response = new HttpResponseMessageWrapper(httpResponse, responseContent);
-                if (flag)
+                if (shouldTrace)
                     ServiceClientTracing.Error(invocationId, (Exception)ex);
 
                 // The messages are released here since the caller never receives them.
@@ -138,7 +138,7 @@ namespace melteno.sdk
                 }
             }
 
-            if (flag)
+            if (shouldTrace)
                 ServiceClientTracing.Exit(invocationId, (object)result);
             return result;
         }
@@ -159,9 +159,9 @@ namespace melteno.sdk
             if (templateId == null)
                 throw new ValidationException(ValidationRules.CannotBeNull, nameof(templateId));
 
-            bool flag = ServiceClientTracing.IsEnabled;
+            bool shouldTrace = ServiceClientTracing.IsEnabled;
             string invocationId = null;
-            if (flag)
+            if (shouldTrace)
             {
                 invocationId = ServiceClientTracing.NextInvocationId.ToString();
                 Dictionary<string, object> tracingParameters = new Dictionary<string, object>();
@@ -196,14 +196,14 @@ namespace melteno.sdk
 
             // Null because DELETE carries no body here; only the exception wrapper uses it.
             string requestContent = null;
-            if (flag)
+            if (shouldTrace)
                 ServiceClientTracing.SendRequest(invocationId, httpRequest);
 
             cancellationToken.ThrowIfCancellationRequested();
             System.Net.Http.HttpResponseMessage httpResponse =
                 await Client.HttpClient.SendAsync(httpRequest, cancellationToken).ConfigureAwait(false);
 
-            if (flag)
+            if (shouldTrace)
                 ServiceClientTracing.ReceiveResponse(invocationId, httpResponse);
 
             System.Net.HttpStatusCode statusCode = httpResponse.StatusCode;
@@ -219,7 +219,7 @@ namespace melteno.sdk
                     : string.Empty;
                 ex.Request = new HttpRequestMessageWrapper(httpRequest, requestContent);
                 ex.Response = new HttpResponseMessageWrapper(httpResponse, responseContent);
-                if (flag)
+                if (shouldTrace)
                     ServiceClientTracing.Error(invocationId, (Exception)ex);
 
                 // Released before throwing, since no result object will own them.
@@ -250,7 +250,7 @@ namespace melteno.sdk
                 }
             }
 
-            if (flag)
+            if (shouldTrace)
                 ServiceClientTracing.Exit(invocationId, (object)result);
             return result;
         }
@@ -273,9 +273,9 @@ namespace melteno.sdk
             // exists, so a model that fails them is never sent.
             model?.Validate();
 
-            bool flag = ServiceClientTracing.IsEnabled;
+            bool shouldTrace = ServiceClientTracing.IsEnabled;
             string invocationId = null;
-            if (flag)
+            if (shouldTrace)
             {
                 invocationId = ServiceClientTracing.NextInvocationId.ToString();
                 Dictionary<string, object> tracingParameters = new Dictionary<string, object>();
@@ -316,14 +316,14 @@ namespace melteno.sdk
                     System.Net.Http.Headers.MediaTypeHeaderValue.Parse("application/json; charset=utf-8");
             }
 
-            if (flag)
+            if (shouldTrace)
                 ServiceClientTracing.SendRequest(invocationId, httpRequest);
 
             cancellationToken.ThrowIfCancellationRequested();
             System.Net.Http.HttpResponseMessage httpResponse =
                 await Client.HttpClient.SendAsync(httpRequest, cancellationToken).ConfigureAwait(false);
 
-            if (flag)
+            if (shouldTrace)
                 ServiceClientTracing.ReceiveResponse(invocationId, httpResponse);
 
             System.Net.HttpStatusCode statusCode = httpResponse.StatusCode;
@@ -341,7 +341,7 @@ namespace melteno.sdk
                 // was sent.
                 ex.Request = new HttpRequestMessageWrapper(httpRequest, requestContent);
                 ex.Response = new HttpResponseMessageWrapper(httpResponse, responseContent);
-                if (flag)
+                if (shouldTrace)
                     ServiceClientTracing.Error(invocationId, (Exception)ex);
 
                 httpRequest.Dispose();
@@ -373,7 +373,7 @@ namespace melteno.sdk
                 }
             }
 
-            if (flag)
+            if (shouldTrace)
                 ServiceClientTracing.Exit(invocationId, (object)result);
             return result;
         }
