@@ -42,9 +42,9 @@ namespace melteno.sdk
             {
                 invocationId = ServiceClientTracing.NextInvocationId.ToString();
                 Dictionary<string, object> tracingParameters = new Dictionary<string, object>();
-                tracingParameters.Add("websiteId", (object)websiteId);
-                tracingParameters.Add("cancellationToken", (object)cancellationToken);
-                ServiceClientTracing.Enter(invocationId, (object)this, "Get", (IDictionary<string, object>)tracingParameters);
+                tracingParameters.Add("websiteId", websiteId);
+                tracingParameters.Add("cancellationToken", cancellationToken);
+                ServiceClientTracing.Enter(invocationId, this, "Get", tracingParameters);
             }
 
             // Forcing a trailing slash makes the relative path extend the base path instead of
@@ -72,7 +72,7 @@ namespace melteno.sdk
                     // without error.
                     if (httpRequest.Headers.Contains(header.Key))
                         httpRequest.Headers.Remove(header.Key);
-                    httpRequest.Headers.TryAddWithoutValidation(header.Key, (IEnumerable<string>)header.Value);
+                    httpRequest.Headers.TryAddWithoutValidation(header.Key, header.Value);
                 }
             }
 
@@ -99,7 +99,7 @@ namespace melteno.sdk
             if (statusCode != System.Net.HttpStatusCode.OK)
             {
                 HttpOperationException ex = new HttpOperationException(
-                    string.Format("Operation returned an invalid status code '{0}'", (object)statusCode));
+                    string.Format("Operation returned an invalid status code '{0}'", statusCode));
                 // Read before disposal so the exception still carries the server's reply text
                 // after the response is released.
                 responseContent = httpResponse.Content != null
@@ -108,7 +108,7 @@ namespace melteno.sdk
                 ex.Request = new HttpRequestMessageWrapper(httpRequest, requestContent);
                 ex.Response = new HttpResponseMessageWrapper(httpResponse, responseContent);
                 if (shouldTrace)
-                    ServiceClientTracing.Error(invocationId, (Exception)ex);
+                    ServiceClientTracing.Error(invocationId, ex);
 
                 // Both messages are disposed before throwing because the caller never receives
                 // them.
@@ -137,12 +137,12 @@ namespace melteno.sdk
                     httpRequest.Dispose();
                     if (httpResponse != null)
                         httpResponse.Dispose();
-                    throw new SerializationException("Unable to deserialize the response.", responseContent, (Exception)ex);
+                    throw new SerializationException("Unable to deserialize the response.", responseContent, ex);
                 }
             }
 
             if (shouldTrace)
-                ServiceClientTracing.Exit(invocationId, (object)result);
+                ServiceClientTracing.Exit(invocationId, result);
             return result;
         }
 
@@ -166,10 +166,10 @@ namespace melteno.sdk
             {
                 invocationId = ServiceClientTracing.NextInvocationId.ToString();
                 Dictionary<string, object> tracingParameters = new Dictionary<string, object>();
-                tracingParameters.Add("websiteId", (object)websiteId);
-                tracingParameters.Add("pageConfig", (object)pageConfig);
-                tracingParameters.Add("cancellationToken", (object)cancellationToken);
-                ServiceClientTracing.Enter(invocationId, (object)this, "Post", (IDictionary<string, object>)tracingParameters);
+                tracingParameters.Add("websiteId", websiteId);
+                tracingParameters.Add("pageConfig", pageConfig);
+                tracingParameters.Add("cancellationToken", cancellationToken);
+                ServiceClientTracing.Enter(invocationId, this, "Post", tracingParameters);
             }
 
             string uriString = Client.BaseUri.AbsoluteUri;
@@ -188,7 +188,7 @@ namespace melteno.sdk
                 {
                     if (httpRequest.Headers.Contains(header.Key))
                         httpRequest.Headers.Remove(header.Key);
-                    httpRequest.Headers.TryAddWithoutValidation(header.Key, (IEnumerable<string>)header.Value);
+                    httpRequest.Headers.TryAddWithoutValidation(header.Key, header.Value);
                 }
             }
 
@@ -198,7 +198,7 @@ namespace melteno.sdk
                 // Serialized with the client's settings into UTF-8 JSON. The content type goes on
                 // the content headers, because that is the only collection that accepts it.
                 requestContent = Microsoft.Rest.Serialization.SafeJsonConvert.SerializeObject(pageConfig, Client.SerializationSettings);
-                httpRequest.Content = (System.Net.Http.HttpContent)new System.Net.Http.StringContent(requestContent, System.Text.Encoding.UTF8);
+                httpRequest.Content = new System.Net.Http.StringContent(requestContent, System.Text.Encoding.UTF8);
                 httpRequest.Content.Headers.ContentType =
                     System.Net.Http.Headers.MediaTypeHeaderValue.Parse("application/json; charset=utf-8");
             }
@@ -220,14 +220,14 @@ namespace melteno.sdk
             if (statusCode != System.Net.HttpStatusCode.OK)
             {
                 HttpOperationException ex = new HttpOperationException(
-                    string.Format("Operation returned an invalid status code '{0}'", (object)statusCode));
+                    string.Format("Operation returned an invalid status code '{0}'", statusCode));
                 responseContent = httpResponse.Content != null
                     ? await httpResponse.Content.ReadAsStringAsync().ConfigureAwait(false)
                     : string.Empty;
                 ex.Request = new HttpRequestMessageWrapper(httpRequest, requestContent);
                 ex.Response = new HttpResponseMessageWrapper(httpResponse, responseContent);
                 if (shouldTrace)
-                    ServiceClientTracing.Error(invocationId, (Exception)ex);
+                    ServiceClientTracing.Error(invocationId, ex);
 
                 httpRequest.Dispose();
                 if (httpResponse != null)
@@ -254,12 +254,12 @@ namespace melteno.sdk
                     httpRequest.Dispose();
                     if (httpResponse != null)
                         httpResponse.Dispose();
-                    throw new SerializationException("Unable to deserialize the response.", responseContent, (Exception)ex);
+                    throw new SerializationException("Unable to deserialize the response.", responseContent, ex);
                 }
             }
 
             if (shouldTrace)
-                ServiceClientTracing.Exit(invocationId, (object)result);
+                ServiceClientTracing.Exit(invocationId, result);
             return result;
         }
     }

@@ -44,10 +44,10 @@ namespace melteno.sdk
             {
                 invocationId = ServiceClientTracing.NextInvocationId.ToString();
                 Dictionary<string, object> tracingParameters = new Dictionary<string, object>();
-                tracingParameters.Add("websiteId", (object)websiteId);
-                tracingParameters.Add("templateId", (object)templateId);
-                tracingParameters.Add("cancellationToken", (object)cancellationToken);
-                ServiceClientTracing.Enter(invocationId, (object)this, "Get", (IDictionary<string, object>)tracingParameters);
+                tracingParameters.Add("websiteId", websiteId);
+                tracingParameters.Add("templateId", templateId);
+                tracingParameters.Add("cancellationToken", cancellationToken);
+                ServiceClientTracing.Enter(invocationId, this, "Get", tracingParameters);
             }
 
             string uriString = Client.BaseUri.AbsoluteUri;
@@ -73,7 +73,7 @@ namespace melteno.sdk
                     // refuses is dropped silently because the add result is ignored.
                     if (httpRequest.Headers.Contains(header.Key))
                         httpRequest.Headers.Remove(header.Key);
-                    httpRequest.Headers.TryAddWithoutValidation(header.Key, (IEnumerable<string>)header.Value);
+                    httpRequest.Headers.TryAddWithoutValidation(header.Key, header.Value);
                 }
             }
 
@@ -99,14 +99,14 @@ namespace melteno.sdk
             if (statusCode != System.Net.HttpStatusCode.OK)
             {
                 HttpOperationException ex = new HttpOperationException(
-                    string.Format("Operation returned an invalid status code '{0}'", (object)statusCode));
+                    string.Format("Operation returned an invalid status code '{0}'", statusCode));
                 responseContent = httpResponse.Content != null
                     ? await httpResponse.Content.ReadAsStringAsync().ConfigureAwait(false)
                     : string.Empty;
                 ex.Request = new HttpRequestMessageWrapper(httpRequest, requestContent);
                 ex.Response = new HttpResponseMessageWrapper(httpResponse, responseContent);
                 if (shouldTrace)
-                    ServiceClientTracing.Error(invocationId, (Exception)ex);
+                    ServiceClientTracing.Error(invocationId, ex);
 
                 // The messages are released here since the caller never receives them.
                 httpRequest.Dispose();
@@ -134,12 +134,12 @@ namespace melteno.sdk
                     httpRequest.Dispose();
                     if (httpResponse != null)
                         httpResponse.Dispose();
-                    throw new SerializationException("Unable to deserialize the response.", responseContent, (Exception)ex);
+                    throw new SerializationException("Unable to deserialize the response.", responseContent, ex);
                 }
             }
 
             if (shouldTrace)
-                ServiceClientTracing.Exit(invocationId, (object)result);
+                ServiceClientTracing.Exit(invocationId, result);
             return result;
         }
 
@@ -165,10 +165,10 @@ namespace melteno.sdk
             {
                 invocationId = ServiceClientTracing.NextInvocationId.ToString();
                 Dictionary<string, object> tracingParameters = new Dictionary<string, object>();
-                tracingParameters.Add("websiteId", (object)websiteId);
-                tracingParameters.Add("templateId", (object)templateId);
-                tracingParameters.Add("cancellationToken", (object)cancellationToken);
-                ServiceClientTracing.Enter(invocationId, (object)this, "Delete", (IDictionary<string, object>)tracingParameters);
+                tracingParameters.Add("websiteId", websiteId);
+                tracingParameters.Add("templateId", templateId);
+                tracingParameters.Add("cancellationToken", cancellationToken);
+                ServiceClientTracing.Enter(invocationId, this, "Delete", tracingParameters);
             }
 
             string uriString = Client.BaseUri.AbsoluteUri;
@@ -190,7 +190,7 @@ namespace melteno.sdk
                 {
                     if (httpRequest.Headers.Contains(header.Key))
                         httpRequest.Headers.Remove(header.Key);
-                    httpRequest.Headers.TryAddWithoutValidation(header.Key, (IEnumerable<string>)header.Value);
+                    httpRequest.Headers.TryAddWithoutValidation(header.Key, header.Value);
                 }
             }
 
@@ -213,14 +213,14 @@ namespace melteno.sdk
             if (statusCode != System.Net.HttpStatusCode.OK)
             {
                 HttpOperationException ex = new HttpOperationException(
-                    string.Format("Operation returned an invalid status code '{0}'", (object)statusCode));
+                    string.Format("Operation returned an invalid status code '{0}'", statusCode));
                 responseContent = httpResponse.Content != null
                     ? await httpResponse.Content.ReadAsStringAsync().ConfigureAwait(false)
                     : string.Empty;
                 ex.Request = new HttpRequestMessageWrapper(httpRequest, requestContent);
                 ex.Response = new HttpResponseMessageWrapper(httpResponse, responseContent);
                 if (shouldTrace)
-                    ServiceClientTracing.Error(invocationId, (Exception)ex);
+                    ServiceClientTracing.Error(invocationId, ex);
 
                 // Released before throwing, since no result object will own them.
                 httpRequest.Dispose();
@@ -246,12 +246,12 @@ namespace melteno.sdk
                     httpRequest.Dispose();
                     if (httpResponse != null)
                         httpResponse.Dispose();
-                    throw new SerializationException("Unable to deserialize the response.", responseContent, (Exception)ex);
+                    throw new SerializationException("Unable to deserialize the response.", responseContent, ex);
                 }
             }
 
             if (shouldTrace)
-                ServiceClientTracing.Exit(invocationId, (object)result);
+                ServiceClientTracing.Exit(invocationId, result);
             return result;
         }
 
@@ -279,10 +279,10 @@ namespace melteno.sdk
             {
                 invocationId = ServiceClientTracing.NextInvocationId.ToString();
                 Dictionary<string, object> tracingParameters = new Dictionary<string, object>();
-                tracingParameters.Add("websiteId", (object)websiteId);
-                tracingParameters.Add("model", (object)model);
-                tracingParameters.Add("cancellationToken", (object)cancellationToken);
-                ServiceClientTracing.Enter(invocationId, (object)this, "Post", (IDictionary<string, object>)tracingParameters);
+                tracingParameters.Add("websiteId", websiteId);
+                tracingParameters.Add("model", model);
+                tracingParameters.Add("cancellationToken", cancellationToken);
+                ServiceClientTracing.Enter(invocationId, this, "Post", tracingParameters);
             }
 
             string uriString = Client.BaseUri.AbsoluteUri;
@@ -301,7 +301,7 @@ namespace melteno.sdk
                 {
                     if (httpRequest.Headers.Contains(header.Key))
                         httpRequest.Headers.Remove(header.Key);
-                    httpRequest.Headers.TryAddWithoutValidation(header.Key, (IEnumerable<string>)header.Value);
+                    httpRequest.Headers.TryAddWithoutValidation(header.Key, header.Value);
                 }
             }
 
@@ -311,7 +311,7 @@ namespace melteno.sdk
                 // Serialized with the client's settings into UTF-8 JSON. The content type goes on
                 // the content headers, where the request accepts it.
                 requestContent = Microsoft.Rest.Serialization.SafeJsonConvert.SerializeObject(model, Client.SerializationSettings);
-                httpRequest.Content = (System.Net.Http.HttpContent)new System.Net.Http.StringContent(requestContent, System.Text.Encoding.UTF8);
+                httpRequest.Content = new System.Net.Http.StringContent(requestContent, System.Text.Encoding.UTF8);
                 httpRequest.Content.Headers.ContentType =
                     System.Net.Http.Headers.MediaTypeHeaderValue.Parse("application/json; charset=utf-8");
             }
@@ -333,7 +333,7 @@ namespace melteno.sdk
             if (statusCode != System.Net.HttpStatusCode.OK)
             {
                 HttpOperationException ex = new HttpOperationException(
-                    string.Format("Operation returned an invalid status code '{0}'", (object)statusCode));
+                    string.Format("Operation returned an invalid status code '{0}'", statusCode));
                 responseContent = httpResponse.Content != null
                     ? await httpResponse.Content.ReadAsStringAsync().ConfigureAwait(false)
                     : string.Empty;
@@ -342,7 +342,7 @@ namespace melteno.sdk
                 ex.Request = new HttpRequestMessageWrapper(httpRequest, requestContent);
                 ex.Response = new HttpResponseMessageWrapper(httpResponse, responseContent);
                 if (shouldTrace)
-                    ServiceClientTracing.Error(invocationId, (Exception)ex);
+                    ServiceClientTracing.Error(invocationId, ex);
 
                 httpRequest.Dispose();
                 if (httpResponse != null)
@@ -369,12 +369,12 @@ namespace melteno.sdk
                     httpRequest.Dispose();
                     if (httpResponse != null)
                         httpResponse.Dispose();
-                    throw new SerializationException("Unable to deserialize the response.", responseContent, (Exception)ex);
+                    throw new SerializationException("Unable to deserialize the response.", responseContent, ex);
                 }
             }
 
             if (shouldTrace)
-                ServiceClientTracing.Exit(invocationId, (object)result);
+                ServiceClientTracing.Exit(invocationId, result);
             return result;
         }
     }
